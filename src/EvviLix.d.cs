@@ -276,12 +276,29 @@ public interface _DBeldeTec
     /// Returns void, so no result comes back for this call either.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x45)]
-    void DisableStandardCommand([In] CommandType CmdType, [In] bool Disable);
+    void DisableStandardCommand([In] FileCommandType CmdType, [In] bool Disable);
     /// <summary>
     /// -552 is the standard DISPID for AboutBox.
     /// </summary>
     [DispId(-552)]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void AboutBox();
+}
+
+/// <summary>
+/// Coclass interface: a caller writes new BeldeTec() and gets a BeldeTecClass.
+/// </summary>
+[Guid("9A44AF7C-1B66-4958-90C3-6F9E6D7B8908")]
+[CoClass(typeof(BeldeTecClass))]
+[ComImport]
+public interface BeldeTec : _DBeldeTec, _DBeldeTecEvents_Event
+{
+}
+
+/// <summary>
+/// The control's events; BeldeTecClass declares none.
+/// </summary>
+public interface _DBeldeTecEvents_Event
+{
 }
 }

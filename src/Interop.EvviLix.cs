@@ -374,12 +374,12 @@ namespace EvviLix {
         public virtual extern bool SetComponentSize([System.Runtime.InteropServices.InAttribute()] int Width, [System.Runtime.InteropServices.InAttribute()] int Height);
         
         /// <summary>
-        /// CmdType is a CommandType from the same interop assembly. Like the Show methods, this
+        /// CmdType is a FileCommandType from the same interop assembly. Like the Show methods, this
         /// returns void and gives no success flag.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [System.Runtime.InteropServices.DispId(69)]
-        public virtual extern void DisableStandardCommand([System.Runtime.InteropServices.InAttribute()] EvviLix.CommandType CmdType, [System.Runtime.InteropServices.InAttribute()] bool Disable);
+        public virtual extern void DisableStandardCommand([System.Runtime.InteropServices.InAttribute()] EvviLix.FileCommandType CmdType, [System.Runtime.InteropServices.InAttribute()] bool Disable);
         
         /// <summary>
         /// DispId -552 is the standard dispatch id for AboutBox, so hosts and containers can find

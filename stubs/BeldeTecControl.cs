@@ -47,8 +47,44 @@ public class BeldeTecControl : _DBeldeTec
         unknown = IntPtr.Zero;
         if (clsid != ClassId)
             return ClassNotRegistered;
-        unknown = Marshal.GetIUnknownForObject(new BeldeTecControl());
+        var control = new BeldeTecControl();
+        MendObjectResults(control);
+        unknown = Marshal.GetIUnknownForObject(control);
         return 0;
+    }
+
+    [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+    delegate IntPtr ObjectResult(IntPtr self);
+
+    static readonly Dictionary<IntPtr, BeldeTecControl> controls = new Dictionary<IntPtr, BeldeTecControl>();
+    static readonly ObjectResult activeDocumentSlot = self => Dispatch(ControlAt(self).ActiveDocument());
+    static readonly ObjectResult getApplicationSlot = self => Dispatch(ControlAt(self).GetApplication());
+
+    static BeldeTecControl ControlAt(IntPtr itf)
+    {
+        lock (controls)
+            return controls[itf];
+    }
+
+    static IntPtr Dispatch(object value)
+    {
+        return value == null ? IntPtr.Zero : Marshal.GetIDispatchForObject(value);
+    }
+
+    /// <summary>
+    /// Mono 6.8 hands a managed COM object's object result back as a raw pointer, so slots 8 and
+    /// 9 of the _DBeldeTec vtable (ActiveDocument, GetApplication) get functions that return an
+    /// IDispatch for the result instead.
+    /// </summary>
+    static void MendObjectResults(BeldeTecControl control)
+    {
+        IntPtr itf = Marshal.GetComInterfaceForObject(control, typeof(_DBeldeTec));
+        IntPtr vtable = Marshal.ReadIntPtr(itf);
+        Marshal.WriteIntPtr(vtable, 8 * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(activeDocumentSlot));
+        Marshal.WriteIntPtr(vtable, 9 * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(getApplicationSlot));
+        lock (controls)
+            controls[itf] = control;
+        Marshal.Release(itf);
     }
 
     OAErrorCode error;
@@ -56,6 +92,9 @@ public class BeldeTecControl : _DBeldeTec
     Dictionary<(int Column, int Row), string> activeSheet;
     string path;
     bool dirty;
+    string password;
+    bool preview;
+    readonly string tempFolder = Path.Combine(Path.GetTempPath(), "EvviLix", Guid.NewGuid().ToString("N"));
 
     bool Ok()
     {
@@ -76,8 +115,11 @@ public class BeldeTecControl : _DBeldeTec
 
     bool CanEdit()
     {
-        return !NoWorkbook();
+        return !NoWorkbook() && (password == null || Fail(OAErrorCode.eSC_GenericError));
     }
+
+    internal string DocumentName => sheets == null ? "" : path == null ? "Book1" : Path.GetFileName(path);
+    internal string DocumentFullName => path ?? DocumentName;
 
     static void Display(string line)
     {
@@ -90,9 +132,11 @@ public class BeldeTecControl : _DBeldeTec
         activeSheet = sheet;
         path = workbookPath;
         dirty = false;
+        password = null;
+        preview = false;
     }
 
-    bool WriteWorkbook(string filePath)
+    List<string> SheetLines()
     {
         var lines = new List<string>();
         int rows = activeSheet.Keys.Select(cell => cell.Row).DefaultIfEmpty(0).Max();
@@ -101,9 +145,14 @@ public class BeldeTecControl : _DBeldeTec
             int columns = activeSheet.Keys.Where(cell => cell.Row == row).Select(cell => cell.Column).DefaultIfEmpty(0).Max();
             lines.Add(string.Join("\t", Enumerable.Range(1, columns).Select(column => Cell(column, row))));
         }
+        return lines;
+    }
+
+    bool WriteWorkbook(string filePath)
+    {
         try
         {
-            File.WriteAllLines(filePath, lines);
+            File.WriteAllLines(filePath, SheetLines());
         }
         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
         {
@@ -117,6 +166,75 @@ public class BeldeTecControl : _DBeldeTec
         return activeSheet.TryGetValue((column, row), out string value) ? value : "";
     }
 
+    void SetCell(int column, int row, string value)
+    {
+        if (string.IsNullOrEmpty(value))
+            activeSheet.Remove((column, row));
+        else
+            activeSheet[(column, row)] = value;
+    }
+
+    /// <summary>
+    /// Moves every cell of the active sheet to where move puts it; a place before (1, 1) drops it.
+    /// </summary>
+    bool MoveCells(int index, Func<(int Column, int Row), (int Column, int Row)> move)
+    {
+        if (!Edit(index >= 1))
+            return false;
+        var cells = activeSheet.ToList();
+        activeSheet.Clear();
+        foreach (var cell in cells)
+        {
+            var place = move(cell.Key);
+            if (place.Column >= 1 && place.Row >= 1)
+                activeSheet[place] = cell.Value;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// Starts an edit: refused without a workbook, while it is protected, or when not valid.
+    /// </summary>
+    bool Edit(bool valid)
+    {
+        if (!CanEdit())
+            return false;
+        if (!valid)
+            return Fail(OAErrorCode.eSC_GenericError);
+        dirty = true;
+        return Ok();
+    }
+
+    /// <summary>
+    /// Shows a dialog's title and reads the answer; null when the person cancels.
+    /// </summary>
+    string Ask(string title)
+    {
+        Display(title);
+        string answer = Console.In.ReadLine();
+        if (string.IsNullOrEmpty(answer))
+        {
+            Fail(OAErrorCode.eSC_GenericError);
+            return null;
+        }
+        return answer;
+    }
+
+    static string FilterText(object filter)
+    {
+        return filter is string text && text.Length > 0 ? " (" + text + ")" : "";
+    }
+
+    static string Shown(bool show)
+    {
+        return show ? "shown" : "hidden";
+    }
+
+    static string Disabled(bool disable)
+    {
+        return disable ? "disabled" : "enabled";
+    }
+
     public bool IsExcelInstalled()
     {
         return Ok();
@@ -124,14 +242,13 @@ public class BeldeTecControl : _DBeldeTec
 
     public object ActiveDocument()
     {
-        error = OAErrorCode.eSC_GenericError;
-        return null;
+        return NoWorkbook() || !Ok() ? null : new Workbook(this);
     }
 
     public object GetApplication()
     {
-        error = OAErrorCode.eSC_GenericError;
-        return null;
+        Ok();
+        return new Application(this);
     }
 
     public bool CreateNew()
@@ -232,7 +349,7 @@ public class BeldeTecControl : _DBeldeTec
         if (NoWorkbook())
             return "";
         Ok();
-        return path == null ? "Book1" : Path.GetFileName(path);
+        return DocumentName;
     }
 
     public string GetDocumentFullName()
@@ -240,21 +357,15 @@ public class BeldeTecControl : _DBeldeTec
         if (NoWorkbook())
             return "";
         Ok();
-        return path ?? GetDocumentName();
+        return DocumentFullName;
     }
 
     public bool ExcelSetCellValue(int Column, int Row, string Value)
     {
-        if (!CanEdit())
+        if (!Edit(Column >= 1 && Row >= 1))
             return false;
-        if (Column < 1 || Row < 1)
-            return Fail(OAErrorCode.eSC_GenericError);
-        if (string.IsNullOrEmpty(Value))
-            activeSheet.Remove((Column, Row));
-        else
-            activeSheet[(Column, Row)] = Value;
-        dirty = true;
-        return Ok();
+        SetCell(Column, Row, Value);
+        return true;
     }
 
     public string ExcelGetCellValue(int Column, int Row)
@@ -284,18 +395,93 @@ public class BeldeTecControl : _DBeldeTec
         Ok();
     }
 
+    public bool OpenFileDialog(object Filter)
+    {
+        string answer = Ask("Open" + FilterText(Filter));
+        return answer != null && Open(answer);
+    }
+
+    public bool SaveFileDialog(object Filter)
+    {
+        if (NoWorkbook())
+            return false;
+        string answer = Ask("Save As" + FilterText(Filter));
+        return answer != null && SaveAs(answer, Missing.Value);
+    }
+
+    public bool PrintDialog()
+    {
+        if (NoWorkbook())
+            return false;
+        string answer = Ask("Print: copies");
+        if (answer == null)
+            return false;
+        if (!int.TryParse(answer, out int copies))
+            return Fail(OAErrorCode.eSC_GenericError);
+        return PrintOut(Missing.Value, Missing.Value, copies);
+    }
+
+    /// <summary>
+    /// The sheet is one page, so FromPage and ToPage can only be 1.
+    /// </summary>
+    public bool PrintOut(object FromPage, object ToPage, object Copies)
+    {
+        if (NoWorkbook())
+            return false;
+        int from = FromPage is int first ? first : 1;
+        int to = ToPage is int last ? last : 1;
+        int copies = Copies is int count ? count : 1;
+        bool given = (FromPage is Missing || FromPage is int) && (ToPage is Missing || ToPage is int) && (Copies is Missing || Copies is int);
+        if (!given || from != 1 || to != 1 || copies < 1)
+            return Fail(OAErrorCode.eSC_GenericError);
+        List<string> lines = SheetLines();
+        for (int copy = 1; copy <= copies; copy++)
+        {
+            Display("Print " + DocumentName + ", copy " + copy + " of " + copies);
+            lines.ForEach(Display);
+        }
+        return Ok();
+    }
+
+    public bool PrintPreview()
+    {
+        if (NoWorkbook())
+            return false;
+        preview = true;
+        Display("Print preview of " + DocumentName);
+        return Ok();
+    }
+
+    public bool PrintPreviewExit()
+    {
+        if (NoWorkbook())
+            return false;
+        if (!preview)
+            return Fail(OAErrorCode.eSC_GenericError);
+        preview = false;
+        Display("Print preview closed");
+        return Ok();
+    }
+
+    public bool PageSetupDialog()
+    {
+        return !NoWorkbook() && Ask("Page Setup") != null && Ok();
+    }
+
+    public bool DocPropertiesDialog()
+    {
+        if (NoWorkbook())
+            return false;
+        Display("Properties: " + DocumentName + ", " + DocumentFullName + ", " + sheets.Count + " sheets");
+        return Ok();
+    }
+
     // Not done yet by this stand-in: each answers false ("" or null) with eSC_GenericError.
     bool NotYet()
     {
         return Fail(OAErrorCode.eSC_GenericError);
     }
 
-    public bool OpenFileDialog(object Filter) { return NotYet(); }
-    public bool SaveFileDialog(object Filter) { return NotYet(); }
-    public bool PrintDialog() { return NotYet(); }
-    public bool PrintOut(object FromPage, object ToPage, object Copies) { return NotYet(); }
-    public bool PrintPreview() { return NotYet(); }
-    public bool PrintPreviewExit() { return NotYet(); }
     public bool HttpInit() { return NotYet(); }
     public bool HttpAddPostString(string Name, string Value) { return NotYet(); }
     public bool HttpAddPostFile(string LocalFilePath, object NewFileName) { return NotYet(); }
@@ -307,35 +493,276 @@ public class BeldeTecControl : _DBeldeTec
     public bool FtpDownloadFile(string RemoteFile, string LocalFile) { return NotYet(); }
     public bool FtpUploadFile(string LocalFile, string RemoteFile, bool OverWrite) { return NotYet(); }
     public bool FtpDisConnect() { return NotYet(); }
-    public string GetTempFilePath(object RefFileName) { NotYet(); return ""; }
-    public bool ClearTempFiles() { return NotYet(); }
-    public bool ProtectDoc(int ProtectType, object Password) { return NotYet(); }
-    public bool UnProtectDoc(object Password) { return NotYet(); }
-    public bool DisableViewRightClickMenu(bool Disable) { return NotYet(); }
-    public bool DisplayGridline(bool Show) { return NotYet(); }
-    public bool SwitchViewType(int ViewType) { return NotYet(); }
-    public bool ViewZoomTo(int ZoomFactor) { return NotYet(); }
-    public bool PageSetupDialog() { return NotYet(); }
-    public bool DocPropertiesDialog() { return NotYet(); }
-    public bool ExcelAddWorkSheet(int Index) { return NotYet(); }
-    public bool ExcelDeleteWorkSheet(int Index) { return NotYet(); }
-    public bool ExcelActivateWorkSheet(int Index) { return NotYet(); }
-    public int ExcelGetWorkSheetCount() { NotYet(); return 0; }
-    public bool ExcelSetRowHeight(int Row, double Height) { return NotYet(); }
-    public bool ExcelSetColumnWidth(int Column, double Width) { return NotYet(); }
-    public bool ExcelDeleteRow(int Row) { return NotYet(); }
-    public bool ExcelDeleteColumn(int Column) { return NotYet(); }
-    public bool ExcelInsertRow(int Row) { return NotYet(); }
-    public bool ExcelInsertColumn(int Column) { return NotYet(); }
-    public bool ExcelInsertPageBreakInRow(int Row) { return NotYet(); }
-    public bool ExcelInsertPageBreakInColumn(int Column) { return NotYet(); }
-    public bool ExcelCopyToClipboard() { return NotYet(); }
-    public bool ExcelPasteStringToWorksheet(string bstText) { return NotYet(); }
-    public bool DisableFileCommand(WdUIType UIType, bool Disable) { return NotYet(); }
-    public bool UpdateOffice2003ToolbarButton(int OfficeID, bool Visible, bool Enabled) { return NotYet(); }
-    public bool InvisibleOffice2003Toolbar(string ToolbarName) { return NotYet(); }
-    public void ShowRibbonTitlebar(bool Show) { NotYet(); }
-    public void ShowMenubar(bool Show) { NotYet(); }
-    public void DisableStandardCommand(FileCommandType CmdType, bool Disable) { NotYet(); }
+
+    /// <summary>
+    /// A new path in a folder of its own under this control's temp folder, keeping RefFileName's
+    /// name.
+    /// </summary>
+    public string GetTempFilePath(object RefFileName)
+    {
+        string name = RefFileName is string reference && reference.Length > 0 ? Path.GetFileName(reference) : Guid.NewGuid().ToString("N") + ".tmp";
+        string folder = Path.Combine(tempFolder, Guid.NewGuid().ToString("N"));
+        try
+        {
+            Directory.CreateDirectory(folder);
+        }
+        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+        {
+            Fail(OAErrorCode.eSC_CreateTempFileFailed);
+            return "";
+        }
+        Ok();
+        return Path.Combine(folder, name);
+    }
+
+    public bool ClearTempFiles()
+    {
+        try
+        {
+            if (Directory.Exists(tempFolder))
+                Directory.Delete(tempFolder, true);
+        }
+        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+        {
+            return Fail(OAErrorCode.eSC_GenericError);
+        }
+        return Ok();
+    }
+
+    public bool ProtectDoc(int ProtectType, object Password)
+    {
+        if (NoWorkbook())
+            return false;
+        password = Password as string ?? "";
+        return Ok();
+    }
+
+    public bool UnProtectDoc(object Password)
+    {
+        if (NoWorkbook())
+            return false;
+        if (password != null && password != (Password as string ?? ""))
+            return Fail(OAErrorCode.eSC_GenericError);
+        password = null;
+        return Ok();
+    }
+
+    public bool DisableViewRightClickMenu(bool Disable)
+    {
+        Display("View right-click menu " + Disabled(Disable));
+        return Ok();
+    }
+
+    public bool DisplayGridline(bool Show)
+    {
+        if (NoWorkbook())
+            return false;
+        Display("Gridlines " + Shown(Show));
+        return Ok();
+    }
+
+    public bool SwitchViewType(int ViewType)
+    {
+        if (NoWorkbook())
+            return false;
+        if (!Enum.IsDefined(typeof(XlViewType), ViewType))
+            return Fail(OAErrorCode.eSC_GenericError);
+        Display("View " + (XlViewType)ViewType);
+        return Ok();
+    }
+
+    public bool ViewZoomTo(int ZoomFactor)
+    {
+        if (NoWorkbook())
+            return false;
+        if (ZoomFactor < 10 || ZoomFactor > 400)
+            return Fail(OAErrorCode.eSC_GenericError);
+        Display("Zoom " + ZoomFactor + "%");
+        return Ok();
+    }
+
+    /// <summary>
+    /// Inserts a new sheet at Index, from 1 to one past the last sheet.
+    /// </summary>
+    public bool ExcelAddWorkSheet(int Index)
+    {
+        if (!Edit(sheets != null && Index >= 1 && Index <= sheets.Count + 1))
+            return false;
+        sheets.Insert(Index - 1, new Dictionary<(int Column, int Row), string>());
+        return true;
+    }
+
+    public bool ExcelDeleteWorkSheet(int Index)
+    {
+        if (!Edit(sheets != null && Index >= 1 && Index <= sheets.Count && sheets.Count > 1))
+            return false;
+        bool wasActive = sheets[Index - 1] == activeSheet;
+        sheets.RemoveAt(Index - 1);
+        if (wasActive)
+            activeSheet = sheets[Math.Min(Index, sheets.Count) - 1];
+        return true;
+    }
+
+    public bool ExcelActivateWorkSheet(int Index)
+    {
+        if (NoWorkbook())
+            return false;
+        if (Index < 1 || Index > sheets.Count)
+            return Fail(OAErrorCode.eSC_GenericError);
+        activeSheet = sheets[Index - 1];
+        return Ok();
+    }
+
+    public int ExcelGetWorkSheetCount()
+    {
+        return NoWorkbook() || !Ok() ? 0 : sheets.Count;
+    }
+
+    public bool ExcelSetRowHeight(int Row, double Height)
+    {
+        return Edit(Row >= 1 && Height > 0);
+    }
+
+    public bool ExcelSetColumnWidth(int Column, double Width)
+    {
+        return Edit(Column >= 1 && Width > 0);
+    }
+
+    public bool ExcelDeleteRow(int Row)
+    {
+        return MoveCells(Row, cell => cell.Row == Row ? (0, 0) : cell.Row > Row ? (cell.Column, cell.Row - 1) : cell);
+    }
+
+    public bool ExcelDeleteColumn(int Column)
+    {
+        return MoveCells(Column, cell => cell.Column == Column ? (0, 0) : cell.Column > Column ? (cell.Column - 1, cell.Row) : cell);
+    }
+
+    public bool ExcelInsertRow(int Row)
+    {
+        return MoveCells(Row, cell => cell.Row >= Row ? (cell.Column, cell.Row + 1) : cell);
+    }
+
+    public bool ExcelInsertColumn(int Column)
+    {
+        return MoveCells(Column, cell => cell.Column >= Column ? (cell.Column + 1, cell.Row) : cell);
+    }
+
+    public bool ExcelInsertPageBreakInRow(int Row)
+    {
+        return Edit(Row >= 1);
+    }
+
+    public bool ExcelInsertPageBreakInColumn(int Column)
+    {
+        return Edit(Column >= 1);
+    }
+
+    public bool ExcelCopyToClipboard()
+    {
+        if (NoWorkbook())
+            return false;
+        SheetLines().ForEach(Display);
+        return Ok();
+    }
+
+    /// <summary>
+    /// Tab- and line-separated text goes into the cells from column 1, row 1.
+    /// </summary>
+    public bool ExcelPasteStringToWorksheet(string bstText)
+    {
+        if (!CanEdit())
+            return false;
+        if (string.IsNullOrEmpty(bstText))
+            return Fail(OAErrorCode.eSC_EmptyArgument);
+        string[] lines = bstText.TrimEnd('\r', '\n').Split('\n');
+        for (int row = 0; row < lines.Length; row++)
+        {
+            string[] values = lines[row].TrimEnd('\r').Split('\t');
+            for (int column = 0; column < values.Length; column++)
+                SetCell(column + 1, row + 1, values[column]);
+        }
+        dirty = true;
+        return Ok();
+    }
+
+    public bool DisableFileCommand(WdUIType UIType, bool Disable)
+    {
+        if (!Enum.IsDefined(typeof(WdUIType), UIType))
+            return Fail(OAErrorCode.eSC_GenericError);
+        Display("File command " + UIType + " " + Disabled(Disable));
+        return Ok();
+    }
+
+    public bool UpdateOffice2003ToolbarButton(int OfficeID, bool Visible, bool Enabled)
+    {
+        Display("Toolbar button " + OfficeID + " " + (Visible ? "visible" : "invisible") + ", " + (Enabled ? "enabled" : "disabled"));
+        return Ok();
+    }
+
+    public bool InvisibleOffice2003Toolbar(string ToolbarName)
+    {
+        if (string.IsNullOrEmpty(ToolbarName))
+            return Fail(OAErrorCode.eSC_EmptyArgument);
+        Display("Toolbar " + ToolbarName + " hidden");
+        return Ok();
+    }
+
+    public void ShowRibbonTitlebar(bool Show)
+    {
+        Display("Ribbon title bar " + Shown(Show));
+        Ok();
+    }
+
+    public void ShowMenubar(bool Show)
+    {
+        Display("Menu bar " + Shown(Show));
+        Ok();
+    }
+
+    public void DisableStandardCommand(FileCommandType CmdType, bool Disable)
+    {
+        if (!Enum.IsDefined(typeof(FileCommandType), CmdType))
+        {
+            Fail(OAErrorCode.eSC_GenericError);
+            return;
+        }
+        Display("Command " + CmdType + " " + Disabled(Disable));
+        Ok();
+    }
+}
+
+/// <summary>
+/// The object that ActiveDocument and the application's ActiveWorkbook hand back.
+/// </summary>
+[ComVisible(true)]
+public class Workbook
+{
+    readonly BeldeTecControl control;
+
+    internal Workbook(BeldeTecControl control)
+    {
+        this.control = control;
+    }
+
+    public string Name => control.DocumentName;
+    public string FullName => control.DocumentFullName;
+}
+
+/// <summary>
+/// The object that GetApplication hands back.
+/// </summary>
+[ComVisible(true)]
+public class Application
+{
+    readonly BeldeTecControl control;
+
+    internal Application(BeldeTecControl control)
+    {
+        this.control = control;
+    }
+
+    public string Name => "EvviLix control stand-in";
+    public Workbook ActiveWorkbook => control.DocumentName == "" ? null : new Workbook(control);
 }
 }

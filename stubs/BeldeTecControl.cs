@@ -9,8 +9,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading.Tasks;
 
 [ComVisible(true)]
 [ClassInterface(ClassInterfaceType.None)]
@@ -95,6 +100,9 @@ public class BeldeTecControl : _DBeldeTec
     string password;
     bool preview;
     readonly string tempFolder = Path.Combine(Path.GetTempPath(), "EvviLix", Guid.NewGuid().ToString("N"));
+    readonly List<Action<MultipartFormDataContent>> postParts = new List<Action<MultipartFormDataContent>>();
+    Uri ftpSite;
+    NetworkCredential ftpCredentials;
 
     bool Ok()
     {
@@ -476,23 +484,216 @@ public class BeldeTecControl : _DBeldeTec
         return Ok();
     }
 
-    // Not done yet by this stand-in: each answers false ("" or null) with eSC_GenericError.
-    bool NotYet()
+    /// <summary>
+    /// Sends a GET, or a POST of content, to an http(s) WebUrl with basic credentials when a user
+    /// name is given; null, with the error code set, when it fails.
+    /// </summary>
+    HttpResponseMessage Send(string WebUrl, object WebUsername, object WebPassword, HttpContent content)
     {
-        return Fail(OAErrorCode.eSC_GenericError);
+        if (!Uri.TryCreate(WebUrl, UriKind.Absolute, out Uri url) || (url.Scheme != Uri.UriSchemeHttp && url.Scheme != Uri.UriSchemeHttps))
+        {
+            Fail(OAErrorCode.eSC_NotHttpURL);
+            return null;
+        }
+        using (var client = new HttpClient())
+        {
+            if (WebUsername is string user && user.Length > 0)
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + (WebPassword as string ?? ""))));
+            HttpResponseMessage response;
+            try
+            {
+                response = (content == null ? client.GetAsync(url) : client.PostAsync(url, content)).GetAwaiter().GetResult();
+            }
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
+            {
+                Fail(OAErrorCode.eSC_ConnectFailed);
+                return null;
+            }
+            if (response.IsSuccessStatusCode)
+                return response;
+            response.Dispose();
+            Fail(OAErrorCode.eSC_RequestFailed);
+            return null;
+        }
     }
 
-    public bool HttpInit() { return NotYet(); }
-    public bool HttpAddPostString(string Name, string Value) { return NotYet(); }
-    public bool HttpAddPostFile(string LocalFilePath, object NewFileName) { return NotYet(); }
-    public bool HttpAddPostOpenedFile(object NewFileName) { return NotYet(); }
-    public bool HttpPost(string WebUrl, object WebUsername, object WebPassword) { return NotYet(); }
-    public bool HttpOpenFileFromStream(string WebUrl, object WebUsername, object WebPassword) { return NotYet(); }
-    public string HttpDownloadFileToTempDir(string WebUrl, object WebUsername, object WebPassword) { NotYet(); return ""; }
-    public bool FtpConnect(string WebUrl, object WebUsername, object WebPassword) { return NotYet(); }
-    public bool FtpDownloadFile(string RemoteFile, string LocalFile) { return NotYet(); }
-    public bool FtpUploadFile(string LocalFile, string RemoteFile, bool OverWrite) { return NotYet(); }
-    public bool FtpDisConnect() { return NotYet(); }
+    public bool HttpInit()
+    {
+        postParts.Clear();
+        return Ok();
+    }
+
+    public bool HttpAddPostString(string Name, string Value)
+    {
+        if (string.IsNullOrEmpty(Name))
+            return Fail(OAErrorCode.eSC_EmptyArgument);
+        postParts.Add(form => form.Add(new StringContent(Value ?? ""), Name));
+        return Ok();
+    }
+
+    public bool HttpAddPostFile(string LocalFilePath, object NewFileName)
+    {
+        byte[] data;
+        try
+        {
+            data = File.ReadAllBytes(LocalFilePath);
+        }
+        catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+        {
+            return Fail(OAErrorCode.eSC_OpenUploadFileFailed);
+        }
+        string fileName = NewFileName is string name && name.Length > 0 ? name : Path.GetFileName(LocalFilePath);
+        postParts.Add(form => form.Add(new ByteArrayContent(data), "file", fileName));
+        return Ok();
+    }
+
+    /// <summary>
+    /// Saves the open workbook to a temp file and adds that file.
+    /// </summary>
+    public bool HttpAddPostOpenedFile(object NewFileName)
+    {
+        if (sheets == null)
+            return Fail(OAErrorCode.eSC_SaveOpenedFileFailed);
+        string fileName = NewFileName is string name && name.Length > 0 ? name : DocumentName;
+        string tempPath = GetTempFilePath(fileName);
+        if (tempPath == "")
+            return false;
+        if (!WriteWorkbook(tempPath))
+            return Fail(OAErrorCode.eSC_SaveOpenedFileFailed);
+        return HttpAddPostFile(tempPath, fileName);
+    }
+
+    public bool HttpPost(string WebUrl, object WebUsername, object WebPassword)
+    {
+        var form = new MultipartFormDataContent();
+        postParts.ForEach(add => add(form));
+        using (HttpResponseMessage response = Send(WebUrl, WebUsername, WebPassword, form))
+            return response != null && Ok();
+    }
+
+    public bool HttpOpenFileFromStream(string WebUrl, object WebUsername, object WebPassword)
+    {
+        string downloaded = HttpDownloadFileToTempDir(WebUrl, WebUsername, WebPassword);
+        return downloaded != "" && Open(downloaded);
+    }
+
+    /// <summary>
+    /// Saves the response under the URL's file name in a new temp path and returns that path.
+    /// </summary>
+    public string HttpDownloadFileToTempDir(string WebUrl, object WebUsername, object WebPassword)
+    {
+        using (HttpResponseMessage response = Send(WebUrl, WebUsername, WebPassword, null))
+        {
+            if (response == null)
+                return "";
+            string tempPath = GetTempFilePath(Path.GetFileName(response.RequestMessage.RequestUri.LocalPath));
+            if (tempPath == "")
+                return "";
+            try
+            {
+                File.WriteAllBytes(tempPath, response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult());
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is HttpRequestException)
+            {
+                Fail(OAErrorCode.eSC_WriteDataFailed);
+                return "";
+            }
+            return tempPath;
+        }
+    }
+
+    /// <summary>
+    /// Opens the connection when the ftp:// server answers a listing of WebUrl.
+    /// </summary>
+    public bool FtpConnect(string WebUrl, object WebUsername, object WebPassword)
+    {
+        if (!Uri.TryCreate(WebUrl, UriKind.Absolute, out Uri url) || url.Scheme != Uri.UriSchemeFtp)
+            return Fail(OAErrorCode.eSC_InvalidSite);
+        var site = new Uri(url.AbsoluteUri.EndsWith("/") ? url.AbsoluteUri : url.AbsoluteUri + "/");
+        var credentials = WebUsername is string user && user.Length > 0 ? new NetworkCredential(user, WebPassword as string ?? "") : null;
+        try
+        {
+            FtpListing(site, credentials);
+        }
+        catch (WebException)
+        {
+            return Fail(OAErrorCode.eSC_ConnectFailed);
+        }
+        ftpSite = site;
+        ftpCredentials = credentials;
+        return Ok();
+    }
+
+    static string[] FtpListing(Uri folder, NetworkCredential credentials)
+    {
+        var request = (FtpWebRequest)WebRequest.Create(folder);
+        request.Method = WebRequestMethods.Ftp.ListDirectory;
+        request.Credentials = credentials;
+        using (WebResponse response = request.GetResponse())
+        using (var listing = new StreamReader(response.GetResponseStream()))
+            return listing.ReadToEnd().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+    }
+
+    bool NotConnected()
+    {
+        return ftpSite == null && !Fail(OAErrorCode.eSC_GenericError);
+    }
+
+    bool FtpFileExists(Uri remote)
+    {
+        string name = Path.GetFileName(remote.LocalPath);
+        try
+        {
+            return FtpListing(new Uri(remote, "."), ftpCredentials).Any(line => Path.GetFileName(line) == name);
+        }
+        catch (WebException)
+        {
+            return false;
+        }
+    }
+
+    bool FtpTransfer(Action<WebClient> transfer)
+    {
+        try
+        {
+            using (var client = new WebClient { Credentials = ftpCredentials })
+                transfer(client);
+        }
+        catch (WebException)
+        {
+            return Fail(OAErrorCode.eSC_RequestFailed);
+        }
+        return Ok();
+    }
+
+    public bool FtpDownloadFile(string RemoteFile, string LocalFile)
+    {
+        return !NotConnected() && FtpTransfer(client => client.DownloadFile(new Uri(ftpSite, RemoteFile), LocalFile));
+    }
+
+    /// <summary>
+    /// With OverWrite false, a remote file that already exists (its folder lists it) is kept.
+    /// </summary>
+    public bool FtpUploadFile(string LocalFile, string RemoteFile, bool OverWrite)
+    {
+        if (NotConnected())
+            return false;
+        if (!File.Exists(LocalFile))
+            return Fail(OAErrorCode.eSC_OpenUploadFileFailed);
+        var remote = new Uri(ftpSite, RemoteFile);
+        if (!OverWrite && FtpFileExists(remote))
+            return Fail(OAErrorCode.eSC_GenericError);
+        return FtpTransfer(client => client.UploadFile(remote, WebRequestMethods.Ftp.UploadFile, LocalFile));
+    }
+
+    public bool FtpDisConnect()
+    {
+        if (NotConnected())
+            return false;
+        ftpSite = null;
+        ftpCredentials = null;
+        return Ok();
+    }
 
     /// <summary>
     /// A new path in a folder of its own under this control's temp folder, keeping RefFileName's

@@ -250,7 +250,10 @@ public class BeldeTecControl : _DBeldeTec
 
     public object ActiveDocument()
     {
-        return NoWorkbook() || !Ok() ? null : new Workbook(this);
+        if (NoWorkbook())
+            return null;
+        Ok();
+        return new Workbook(this);
     }
 
     public object GetApplication()
@@ -816,7 +819,10 @@ public class BeldeTecControl : _DBeldeTec
 
     public int ExcelGetWorkSheetCount()
     {
-        return NoWorkbook() || !Ok() ? 0 : sheets.Count;
+        if (NoWorkbook())
+            return 0;
+        Ok();
+        return sheets.Count;
     }
 
     public bool ExcelSetRowHeight(int Row, double Height)

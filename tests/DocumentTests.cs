@@ -4,13 +4,8 @@ using EvviLix;
 using Xunit;
 
 [Collection("Screen")]
-public class DocumentTests
+public class DocumentTests : ControlTest
 {
-    readonly BeldeTec viewer = Screen.NewViewer();
-    readonly string folder = Screen.TempFolder();
-
-    OAErrorCode Error => (OAErrorCode)viewer.GetErrorCode();
-
     [Fact]
     public void CreatesAndSetsUpTheControl()
     {

@@ -49,3 +49,14 @@ static class Screen
         return folder;
     }
 }
+
+/// <summary>
+/// A test of the control: a new one made as a caller makes it, and a new folder for its files.
+/// </summary>
+public abstract class ControlTest
+{
+    protected readonly BeldeTec viewer = Screen.NewViewer();
+    protected readonly string folder = Screen.TempFolder();
+
+    protected OAErrorCode Error => (OAErrorCode)viewer.GetErrorCode();
+}

@@ -115,13 +115,8 @@ static class Ports
     }
 }
 
-public class TransferTests
+public class TransferTests : ControlTest
 {
-    readonly BeldeTec viewer = Screen.NewViewer();
-    readonly string folder = Screen.TempFolder();
-
-    OAErrorCode Error => (OAErrorCode)viewer.GetErrorCode();
-
     [Fact]
     public void PostsStringsFilesAndTheOpenWorkbook()
     {

@@ -5,13 +5,8 @@ using EvviLix;
 using Xunit;
 
 [Collection("Screen")]
-public class ViewerTests
+public class ViewerTests : ControlTest
 {
-    readonly BeldeTec viewer = Screen.NewViewer();
-    readonly string folder = Screen.TempFolder();
-
-    OAErrorCode Error => (OAErrorCode)viewer.GetErrorCode();
-
     static string[] Lines(string shown)
     {
         return shown.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(line => line.Length > 0).ToArray();

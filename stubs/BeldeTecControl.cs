@@ -183,6 +183,19 @@ public class BeldeTecControl : _DBeldeTec
     }
 
     /// <summary>
+    /// Puts tab-separated lines into the active sheet's cells from column 1, row 1.
+    /// </summary>
+    void PutLines(string[] lines)
+    {
+        for (int row = 0; row < lines.Length; row++)
+        {
+            string[] values = lines[row].Split('\t');
+            for (int column = 0; column < values.Length; column++)
+                SetCell(column + 1, row + 1, values[column]);
+        }
+    }
+
+    /// <summary>
     /// Moves every cell of the active sheet to where move puts it; a place before (1, 1) drops it.
     /// </summary>
     bool MoveCells(int index, Func<(int Column, int Row), (int Column, int Row)> move)
@@ -281,15 +294,8 @@ public class BeldeTecControl : _DBeldeTec
         {
             return Fail(OAErrorCode.eSC_OpenFileFailed);
         }
-        var sheet = new Dictionary<(int Column, int Row), string>();
-        for (int row = 0; row < lines.Length; row++)
-        {
-            string[] values = lines[row].Split('\t');
-            for (int column = 0; column < values.Length; column++)
-                if (values[column].Length > 0)
-                    sheet[(column + 1, row + 1)] = values[column];
-        }
-        NewWorkbook(sheet, Path.GetFullPath(FileName));
+        NewWorkbook(new Dictionary<(int Column, int Row), string>(), Path.GetFullPath(FileName));
+        PutLines(lines);
         return Ok();
     }
 
@@ -882,13 +888,7 @@ public class BeldeTecControl : _DBeldeTec
             return false;
         if (string.IsNullOrEmpty(bstText))
             return Fail(OAErrorCode.eSC_EmptyArgument);
-        string[] lines = bstText.TrimEnd('\r', '\n').Split('\n');
-        for (int row = 0; row < lines.Length; row++)
-        {
-            string[] values = lines[row].TrimEnd('\r').Split('\t');
-            for (int column = 0; column < values.Length; column++)
-                SetCell(column + 1, row + 1, values[column]);
-        }
+        PutLines(bstText.Replace("\r\n", "\n").TrimEnd('\n').Split('\n'));
         dirty = true;
         return Ok();
     }
